@@ -8,7 +8,6 @@ using System.Numerics;
 #pragma warning disable 139
 #pragma warning disable 109
 #pragma warning disable 429
-#pragma warning disable 162
 
 public class __default 
 {
