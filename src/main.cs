@@ -29,14 +29,12 @@ public class __default
     BigInteger j = BigInteger.Zero;
     j = i;
     while (((j) > (0)) && ((A)[(int)((j) - (1))]) > ((A)[(int)((j))])) {
-      BigInteger[] leftArray = A;
       BigInteger leftIndex = (j) - (1);
       BigInteger leftValue = (A)[(int)((j))];
-      BigInteger[] rightArray = A;
       BigInteger rightIndex = j;
       BigInteger rightValue = (A)[(int)((j) - (1))];
-      (leftArray)[(int)((leftIndex))] = (leftValue);
-      (rightArray)[(int)((rightIndex))] = (rightValue);
+      (A)[(int)((leftIndex))] = (leftValue);
+      (A)[(int)((rightIndex))] = (rightValue);
       j = (j) - (1);
     }
   }
